@@ -1,24 +1,22 @@
 using System;
 using System.Windows.Forms;
-using System.Windows.Forms.Design;
 using System.IO;
 
 
 namespace TheCSMsat
 {
     /// <summary>
-    /// Derives from FolderNameEditor to reach its protected nested FolderBrowser type.
+    /// Wraps the folder dialog that sets the working directory.
     /// </summary>
-    public class DirectoryBrowser : FolderNameEditor
+    public class DirectoryBrowser
     {
-        FolderNameEditor.FolderBrowser theFolderBrowser;
+        FolderBrowserDialog theFolderBrowser;
 
         public DirectoryBrowser()
         {
-            theFolderBrowser = new FolderNameEditor.FolderBrowser();
-            theFolderBrowser.StartLocation = FolderNameEditor.FolderBrowserFolder.Desktop;
-            // Folders outside the file system cannot be picked.
-            theFolderBrowser.Style = FolderNameEditor.FolderBrowserStyles.RestrictToFilesystem;
+            theFolderBrowser = new FolderBrowserDialog();
+            theFolderBrowser.RootFolder = Environment.SpecialFolder.Desktop;
+            // Only folders of the file system can be picked.
             theFolderBrowser.Description = "Set Working Directory";
 
         }
@@ -30,7 +28,7 @@ namespace TheCSMsat
         public String GetFolder()
         {
             if (theFolderBrowser.ShowDialog() == DialogResult.OK)
-                return theFolderBrowser.DirectoryPath;
+                return theFolderBrowser.SelectedPath;
             else
                 return Directory.GetCurrentDirectory();
         }

@@ -2127,7 +2127,7 @@ namespace TheCSMsat
 			// backslash is kept and joined to the current working directory, so images must sit in
 			// the working folder.
 			indexOfBackSlash = image.LastIndexOf("\\");
-			fullImageName = System.IO.Directory.GetCurrentDirectory() + "\\" + image.Substring(indexOfBackSlash + 1);
+			fullImageName = System.IO.Directory.GetCurrentDirectory() + System.IO.Path.DirectorySeparatorChar + image.Substring(indexOfBackSlash + 1);
 			// Each image is listed once, however many points it has.
 			if (!imagesList.Contains(fullImageName)) imagesList.Add(fullImageName);
 		   }
@@ -2624,7 +2624,7 @@ namespace TheCSMsat
 		  int fontSize      = 12 + (pointsLabelsScale+4)*3;
 		  System.Drawing.Font myFont = new System.Drawing.Font("Verdana",fontSize,FontStyle.Bold);
 		  string imageName = CBimagesList.Text; string imageNameToMatch;
-		  int indexWhatAfterBackSlash = imageName.LastIndexOf("\\");
+		  int indexWhatAfterBackSlash = imageName.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 		  imageName             = imageName.Substring(indexWhatAfterBackSlash+1,imageName.Length-indexWhatAfterBackSlash-1);
 		  int imagePointsListMax    = imagePointsList.Count;
 		  for (int i=0;i<imagePointsListMax;i++){

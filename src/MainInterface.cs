@@ -1950,6 +1950,10 @@ namespace TheCSMsat
 		    // MainInterface
 		    // 
 		    this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+		    // Scaling by the font's measure: under Mono the older AutoScaleBaseSize scaling moves the
+		    // right-anchored controls of the images tab off the page.
+		    this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+		    this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		    this.ClientSize = new System.Drawing.Size(752, 561);
 		    this.Controls.AddRange(new System.Windows.Forms.Control[] {
 		        this.tabControl1});

@@ -15,13 +15,23 @@ namespace PictureViewer
 	public class Viewer : ScrollableControl
 	{
 		private Image image;
+		// libgdiplus draws a large 24-bit image to the screen only when it scales it, so a 32-bit
+		// copy is what is drawn.
+		private Bitmap shown;
 		private SizeMode imageSizeMode;
 
 		public Viewer() {
 		 SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.DoubleBuffer | ControlStyles.ResizeRedraw, true);
 		}
 
-		public Image Image { get {return image;} set {image = value; Refit();} }
+		public Image Image {
+		 get {return image;}
+		 set {
+		  if (shown != null) shown.Dispose();
+		  image = value; shown = (value == null) ? null : new Bitmap(value);
+		  Refit();
+		 }
+		}
 
 		public SizeMode ImageSizeMode { get {return imageSizeMode;} set {imageSizeMode = value; Refit();} }
 
@@ -34,14 +44,14 @@ namespace PictureViewer
 
 		protected override void OnPaint(PaintEventArgs e) {
 		 base.OnPaint(e);
-		 if (image == null) return;
+		 if (shown == null) return;
 		 if (imageSizeMode == SizeMode.Scrollable) {
-		  e.Graphics.DrawImage(image, AutoScrollPosition.X, AutoScrollPosition.Y, image.Width, image.Height);
+		  e.Graphics.DrawImage(shown, AutoScrollPosition.X, AutoScrollPosition.Y, shown.Width, shown.Height);
 		  return;
 		 }
-		 double scale = Math.Min((double)ClientSize.Width / image.Width, (double)ClientSize.Height / image.Height);
-		 int width = (int)(image.Width * scale); int height = (int)(image.Height * scale);
-		 e.Graphics.DrawImage(image, (ClientSize.Width - width) / 2, (ClientSize.Height - height) / 2, width, height);
+		 double scale = Math.Min((double)ClientSize.Width / shown.Width, (double)ClientSize.Height / shown.Height);
+		 int width = (int)(shown.Width * scale); int height = (int)(shown.Height * scale);
+		 e.Graphics.DrawImage(shown, (ClientSize.Width - width) / 2, (ClientSize.Height - height) / 2, width, height);
 		}
 	}
 }

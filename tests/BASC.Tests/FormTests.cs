@@ -61,9 +61,10 @@ namespace TheCSMsat.Tests
 		}
 
 		// Execute writes the result files named on the output tab and loads the residuals; the
-		// view buttons show the files in the Notepad that is on PATH, here one that records them.
+		// view buttons show the files in the Notepad that is on PATH, here one that records them,
+		// and the Graphical Output tab shows the two bitmaps, one pixel an unknown.
 		[Fact]
-		public void ExecuteWritesTheResultsThatTheViewButtonsShow() {
+		public void ExecuteWritesTheResultsThatTheOutputTabsShow() {
 		 SyntheticBlock block = new SyntheticBlock(0, 0, 0);
 		 using (Window window = Open(block)) {
 		  ChooseInputs(window);
@@ -78,6 +79,12 @@ namespace TheCSMsat.Tests
 		  Assert.Equal("P1", residuals[0].pointID);
 
 		  Assert.Equal(block.Output(".eops"), Started(block, "notepad.exe", () => window.Click("btnViewEopsFile_Click")));
+		  window.Click("btnViewNCBmp_Click");
+		  Assert.Equal(4, window.Get<TabControl>("tabControl1").SelectedIndex);
+		  Assert.Equal("The Normal System", window.Get<Label>("lblShowing").Text);
+		  Assert.Equal(new Size(67, 67), window.Get<PictureBox>("pictureBox1").Image.Size);
+		  window.Click("btnShowCorrelation_Click");
+		  Assert.Equal("Parameter Correlations", window.Get<Label>("lblShowing").Text);
 		 }
 		}
 
@@ -116,23 +123,6 @@ namespace TheCSMsat.Tests
 		  Assert.Equal("http://help.example/basc/index.html", Started(block, "IExplore", () => window.Click("btnMoreInfo_Click")));
 		  window.Click("btnExit_Click");
 		  Assert.False(window.Form.Visible);
-		 }
-		}
-
-		// The Graphical Output tab shows the normal system and the correlations, one pixel an unknown.
-		[Fact]
-		public void GraphicalOutputShowsBothBitmaps() {
-		 SyntheticBlock block = new SyntheticBlock(0, 0, 0);
-		 using (Window window = Open(block)) {
-		  ChooseInputs(window);
-		  window.Choose("BrowseDisplayOutputFile_Click", "run.out");
-		  window.Click("btnExecute_Click");
-		  window.Click("btnViewNCBmp_Click");
-		  Assert.Equal(4, window.Get<TabControl>("tabControl1").SelectedIndex);
-		  Assert.Equal("The Normal System", window.Get<Label>("lblShowing").Text);
-		  Assert.Equal(new Size(67, 67), window.Get<PictureBox>("pictureBox1").Image.Size);
-		  window.Click("btnShowCorrelation_Click");
-		  Assert.Equal("Parameter Correlations", window.Get<Label>("lblShowing").Text);
 		 }
 		}
 

@@ -22,14 +22,6 @@ namespace TheCSMsat.Tests
 		 return window;
 		}
 
-		static void ChooseInputs(Window window) {
-		 window.Choose("BrowseProjectFile_Click", "block.prj");
-		 window.Choose("BrowseImageCoordinates_Click", "block.icf");
-		 window.Choose("BrowseGroundCoordinatesFile_Click", "block.gcp");
-		 window.Choose("BrowseCameraFile_Click", "block.cam");
-		 window.Choose("BrowseOrientationFile_Click", "block.ori");
-		}
-
 		[Fact]
 		public void OpensWithItsSixTabs() {
 		 using (Window window = new Window()) {
@@ -65,9 +57,16 @@ namespace TheCSMsat.Tests
 		// and the Graphical Output tab shows the two bitmaps, one pixel an unknown.
 		[Fact]
 		public void ExecuteWritesTheResultsThatTheOutputTabsShow() {
-		 SyntheticBlock block = new SyntheticBlock(0, 0, 0);
+		 SyntheticBlock block = new SyntheticBlock(1, 1, 1);
 		 using (Window window = Open(block)) {
-		  ChooseInputs(window);
+		  window.Choose("BrowseProjectFile_Click", "block.prj");
+		  window.Choose("BrowseImageCoordinates_Click", "block.icf");
+		  window.Choose("BrowseGroundCoordinatesFile_Click", "block.gcp");
+		  window.Choose("BrowseCameraFile_Click", "block.cam");
+		  window.Choose("BrowseOrientationFile_Click", "block.ori");
+		  window.Choose("BrowseGpsInsFile_Click", "block.gps");
+		  window.Choose("BrowseDistanceFile_Click", "block.dis");
+		  Assert.Equal(block.File("dis"), window.Form.disFile);
 		  window.Choose("BrowseDisplayOutputFile_Click", "run.out");
 		  Assert.Equal(block.Output("_FinalCorrelation.bmp"), window.Form.corrBmpFile);
 		  window.Click("btnExecute_Click");
@@ -83,6 +82,7 @@ namespace TheCSMsat.Tests
 		  Assert.Equal(4, window.Get<TabControl>("tabControl1").SelectedIndex);
 		  Assert.Equal("The Normal System", window.Get<Label>("lblShowing").Text);
 		  Assert.Equal(new Size(67, 67), window.Get<PictureBox>("pictureBox1").Image.Size);
+		  Assert.Contains("! GPS residual of img1.png.Xo", File.ReadAllText(block.Output(".out")));
 		  window.Click("btnShowCorrelation_Click");
 		  Assert.Equal("Parameter Correlations", window.Get<Label>("lblShowing").Text);
 		 }

@@ -2428,7 +2428,9 @@ namespace TheCSMsat
 		 if ((!NoAvailablity) && (gpsFile.Length < 1)) terminate = true; 
 		 // GPS/INS and distance paths hold "Not used" when they are not needed, which passes these
 		 // length tests.
-		 if ((distanceAvail == 0) && (disFile.Length < 1)) terminate = true; 
+		 if ((distanceAvail != 0) && (disFile.Length < 1)) terminate = true; 
+		 if (tbGpsInsFile.ForeColor == Color.Red) terminate = true;
+		 if (tbDistanceFile.ForeColor == Color.Red) terminate = true;
 		 if (terminate) MessageBox.Show("One or more input/output files are not assigned\nPlease check and try again"); 
 		 else {
 		  // Radio buttons map to the inversion codes 1 to 5 in the order rbInv1 to rbInv5. rbInv4
@@ -2761,12 +2763,14 @@ namespace TheCSMsat
 	public string NCBmpFile       { get {return tbNCBmp.Text;}                set {tbNCBmp.Text = value;} }
 	public string corrBmpFile     { get {return tbcorrBmp.Text;}              set {tbcorrBmp.Text = value;} }
 	/// <summary>
-	/// These values are parsed each time they are read, with the current culture. Text that does
-	/// not parse throws during drawing, and a pixel size of 0 makes the point positions infinite.
+	/// These values are parsed each time they are read, with the current culture. Pixel size text
+	/// that does not parse throws during drawing, and a pixel size of 0 makes the point positions
+	/// infinite. The residuals scale is redrawn at each keystroke, so its text that does not parse
+	/// reads as 0.
 	/// </summary>
 	public double pixelWidth      { get {return System.Convert.ToDouble(tbPixelWidth.Text);}  set {tbPixelWidth.Text  = value.ToString();} }
 	public double pixelHeight     { get {return System.Convert.ToDouble(tbPixelHeight.Text);} set {tbPixelHeight.Text = value.ToString();} }
-	public double residualsScale  { get {return System.Convert.ToDouble(CBResidualsScale.Text);}set {CBResidualsScale.Text = value.ToString();} }
+	public double residualsScale  { get {double scale; double.TryParse(CBResidualsScale.Text, out scale); return scale;}set {CBResidualsScale.Text = value.ToString();} }
 	/// <summary>
 	/// Values above 32767 overflow Int16 and throw. The combo allows free text as well as 1 to 10.
 	/// </summary>

@@ -64,10 +64,15 @@ namespace TheCSMsat.Tests
 		  window.Choose("BrowseGroundCoordinatesFile_Click", "block.gcp");
 		  window.Choose("BrowseCameraFile_Click", "block.cam");
 		  window.Choose("BrowseOrientationFile_Click", "block.ori");
-		  window.Choose("BrowseGpsInsFile_Click", "block.gps");
-		  window.Choose("BrowseDistanceFile_Click", "block.dis");
-		  Assert.Equal(block.File("dis"), window.Form.disFile);
 		  window.Choose("BrowseDisplayOutputFile_Click", "run.out");
+		  // The project asks for GPS/INS and distance files: until both are chosen, Execute says
+		  // so and runs nothing.
+		  foreach (string next in new[] {"BrowseGpsInsFile_Click", "BrowseDistanceFile_Click"}) {
+		   window.Choose("btnExecute_Click", "");
+		   Assert.False(File.Exists(block.Output(".out")), next);
+		   window.Choose(next, next == "BrowseGpsInsFile_Click" ? "block.gps" : "block.dis");
+		  }
+		  Assert.Equal(block.File("dis"), window.Form.disFile);
 		  Assert.Equal(block.Output("_FinalCorrelation.bmp"), window.Form.corrBmpFile);
 		  window.Click("btnExecute_Click");
 		  Assert.Equal(2, window.Get<TabControl>("tabControl1").SelectedIndex);
@@ -85,6 +90,11 @@ namespace TheCSMsat.Tests
 		  Assert.Contains("! GPS residual of img1.png.Xo", File.ReadAllText(block.Output(".out")));
 		  window.Click("btnShowCorrelation_Click");
 		  Assert.Equal("Parameter Correlations", window.Get<Label>("lblShowing").Text);
+		  // With the residual vectors shown, clearing the scale box redraws without them.
+		  window.Click("btnImageFirst_Click");
+		  window.Get<CheckBox>("ckbxResiduals").Checked = true;
+		  window.Get<ComboBox>("CBResidualsScale").Text = "";
+		  Assert.NotNull(window.Get<PictureViewer.Viewer>("viewer1").Image);
 		 }
 		}
 

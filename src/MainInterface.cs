@@ -2013,7 +2013,7 @@ namespace TheCSMsat
 		 // openFile returns null on cancel, and in that case the Length test throws. A real path
 		 // is always longer than one character.
 		 if (prjFile.Length > 1) {
-		  System.IO.StreamReader myFile = System.IO.File.OpenText(prjFile);
+		  System.IO.StreamReader myFile = System.IO.File.OpenText(prjFile); try {
 		  string line;
 		  while ((line = myFile.ReadLine()) != null) {
 		   // Lines starting with "!" and lines of one character or less are skipped. Only the
@@ -2050,7 +2050,7 @@ namespace TheCSMsat
 		  tbGPS.Text           = stringParameters[4]; 
 		  tbINS.Text           = stringParameters[5]; 
 		  tbDistance.Text      = stringParameters[6];
-		  myFile.Close();
+		  } finally {myFile.Close();}
 		  }
 		}
 
@@ -2103,7 +2103,7 @@ namespace TheCSMsat
 		 if (icfFile.Length > 1) {
 		  btnViewImageCoordsFile.Enabled = true;
 		  tbImageCoordinatesFile.ForeColor = Color.Black;
-		  System.IO.StreamReader myFile = System.IO.File.OpenText(icfFile);
+		  System.IO.StreamReader myFile = System.IO.File.OpenText(icfFile); try {
 		  // The prompt entry is added first so it stays at index 0. Picking the file a second time
 		  // without New Run appends to both lists.
 		  imagesList.Add("Select Image to View");
@@ -2140,7 +2140,7 @@ namespace TheCSMsat
 		  // prompt rather than loading an image.
 		  CBimagesList.DataSource = imagesList; 
 		  CBimagesList.SelectedIndex = 0; 
-		  myFile.Close();
+		  } finally {myFile.Close();}
 		  }
 		}
 
@@ -2337,7 +2337,7 @@ namespace TheCSMsat
 		  pictureBox1.Image = MyImage;	
 		  lblShowing.Text = "The Normal System"; 
 		 }
-		 catch {};
+		 catch {pictureBox1.Image = null; MessageBox.Show("Bitmap File  "+NCBmpFile+"  Not Found","Bitmap File Not Found");};
 		}
 		
 		private void btnViewCorrBmp_Click(object sender, System.EventArgs e) {
@@ -2348,7 +2348,7 @@ namespace TheCSMsat
 		  pictureBox1.Image = MyImage;
 		  lblShowing.Text = "Parameter Correlations"; 
 		 }
-		 catch {};
+		 catch {pictureBox1.Image = null; MessageBox.Show("Bitmap File  "+corrBmpFile+"  Not Found","Bitmap File Not Found");};
 		}
 		
 		private void btnShowNCSystem_Click(object sender, System.EventArgs e) {
@@ -2358,7 +2358,7 @@ namespace TheCSMsat
 		  pictureBox1.Image = MyImage;	
 		  lblShowing.Text = "The Normal System"; 
 		 }
-		 catch {};
+		 catch {pictureBox1.Image = null; MessageBox.Show("Bitmap File  "+NCBmpFile+"  Not Found","Bitmap File Not Found");};
 		}
 		
 		private void btnShowCorrelation_Click(object sender, System.EventArgs e) {
@@ -2368,7 +2368,7 @@ namespace TheCSMsat
 		  pictureBox1.Image = MyImage;
 		  lblShowing.Text = "Parameter Correlations"; 
 		 }
-		 catch {};
+		 catch {pictureBox1.Image = null; MessageBox.Show("Bitmap File  "+corrBmpFile+"  Not Found","Bitmap File Not Found");};
 		}
 
 		/// <summary>
@@ -2466,7 +2466,7 @@ namespace TheCSMsat
 		  // The residuals file is read from the path built on the output tab. Each data line needs
 		  // six values: point, image, x, y, Rx, Ry. Running again appends to the earlier residuals
 		  // without clearing them.
-		  System.IO.StreamReader myFile = System.IO.File.OpenText(resFile);
+		  System.IO.StreamReader myFile = System.IO.File.OpenText(resFile); try {
 		  string line;
 		  while ((line = myFile.ReadLine()) != null) {
 		   if (line.StartsWith("!") || line.Length <= 1)  {continue;}
@@ -2492,7 +2492,7 @@ namespace TheCSMsat
 			imagePointsResidualsList.Add(new imagePointResidual(pointID,imageID,x,y,Rx,Ry)); 
 		   }
 		  } 
-		  myFile.Close();
+		  } finally {myFile.Close();}
 		 }
 		}
 		
@@ -2698,6 +2698,8 @@ namespace TheCSMsat
 		   }
 		  }
 		  G.Dispose();
+		  // The previous bitmap is released, so its image file is no longer held.
+		  if (viewer1.Image != null) viewer1.Image.Dispose();
 		  viewer1.Image = myImageBitmap; 
 		  // Switching to Scrollable shows the bitmap at full size. RatioStretch fits it to the
 		  // viewer while keeping the aspect ratio.

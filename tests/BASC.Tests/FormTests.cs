@@ -67,11 +67,12 @@ namespace TheCSMsat.Tests
 		  window.Choose("BrowseDisplayOutputFile_Click", "run.out");
 		  // The project asks for GPS/INS and distance files: until both are chosen, Execute says
 		  // so and runs nothing.
-		  foreach (string next in new[] {"BrowseGpsInsFile_Click", "BrowseDistanceFile_Click"}) {
-		   window.Choose("btnExecute_Click", "");
-		   Assert.False(File.Exists(block.Output(".out")), next);
-		   window.Choose(next, next == "BrowseGpsInsFile_Click" ? "block.gps" : "block.dis");
-		  }
+		  window.Choose("btnExecute_Click", "");
+		  Assert.False(File.Exists(block.Output(".out")), "no GPS/INS file");
+		  window.Choose("BrowseGpsInsFile_Click", "block.gps");
+		  window.Choose("btnExecute_Click", "");
+		  Assert.False(File.Exists(block.Output(".out")), "no distance file");
+		  window.Choose("BrowseDistanceFile_Click", "block.dis");
 		  Assert.Equal(block.File("dis"), window.Form.disFile);
 		  Assert.Equal(block.Output("_FinalCorrelation.bmp"), window.Form.corrBmpFile);
 		  window.Click("btnExecute_Click");

@@ -151,7 +151,7 @@ namespace TheCSMsat
 		private System.Windows.Forms.Label lblFitImage;
 		private System.Windows.Forms.CheckBox ckbxPointLabels;
 		private System.Windows.Forms.Label lblPointLabels;
-		private System.Windows.Forms.Button btbExit3;
+		private System.Windows.Forms.Button btnExit3;
 		private System.Windows.Forms.Label lblPixelWidth;
 		private System.Windows.Forms.TextBox tbPixelWidth;
 		private System.Windows.Forms.Label lblPixelSize;
@@ -315,7 +315,7 @@ namespace TheCSMsat
 		    this.rbInv2 = new System.Windows.Forms.RadioButton();
 		    this.rbInv1 = new System.Windows.Forms.RadioButton();
 		    this.tabGraphicalOutput = new System.Windows.Forms.TabPage();
-		    this.btbExit3 = new System.Windows.Forms.Button();
+		    this.btnExit3 = new System.Windows.Forms.Button();
 		    this.lblShowing = new System.Windows.Forms.Label();
 		    this.btnShowCorrelation = new System.Windows.Forms.Button();
 		    this.btnShowNCSystem = new System.Windows.Forms.Button();
@@ -1615,7 +1615,7 @@ namespace TheCSMsat
 		    // tabGraphicalOutput
 		    // 
 		    this.tabGraphicalOutput.Controls.AddRange(new System.Windows.Forms.Control[] {
-		        this.btbExit3,
+		        this.btnExit3,
 		        this.lblShowing,
 		        this.btnShowCorrelation,
 		        this.btnShowNCSystem,
@@ -1626,14 +1626,14 @@ namespace TheCSMsat
 		    this.tabGraphicalOutput.TabIndex = 2;
 		    this.tabGraphicalOutput.Text = "Graphical Output Files";
 		    // 
-		    // btbExit3
+		    // btnExit3
 		    // 
-		    this.btbExit3.Location = new System.Drawing.Point(16, 464);
-		    this.btbExit3.Name = "btbExit3";
-		    this.btbExit3.Size = new System.Drawing.Size(104, 24);
-		    this.btbExit3.TabIndex = 4;
-		    this.btbExit3.Text = "Exit Application";
-		    this.btbExit3.Click += new System.EventHandler(this.btbExit3_Click);
+		    this.btnExit3.Location = new System.Drawing.Point(16, 464);
+		    this.btnExit3.Name = "btnExit3";
+		    this.btnExit3.Size = new System.Drawing.Size(104, 24);
+		    this.btnExit3.TabIndex = 4;
+		    this.btnExit3.Text = "Exit Application";
+		    this.btnExit3.Click += new System.EventHandler(this.btnExit3_Click);
 		    // 
 		    // lblShowing
 		    // 
@@ -2505,7 +2505,7 @@ namespace TheCSMsat
 		
 		private void btnExit2_Click(object sender, System.EventArgs e) { Application.Exit(); }
 		
-		private void btbExit3_Click(object sender, System.EventArgs e) {	Application.Exit();  }
+		private void btnExit3_Click(object sender, System.EventArgs e) {	Application.Exit();  }
 
 		private void btnContinue_Click(object sender, System.EventArgs e) { tabControl1.SelectedIndex = 1; }
 		

@@ -44,7 +44,7 @@ namespace TheCSMsat
 		private System.Windows.Forms.Label lblOrientationFile;
 		private System.Windows.Forms.Label lblCameraFile;
 		private System.Windows.Forms.Button btnExit;
-		private System.Windows.Forms.MenuItem menuItem3;
+		private System.Windows.Forms.MenuItem menuHelp;
 		private System.Windows.Forms.MenuItem menuItem11;
 		private System.Windows.Forms.Button btnViewImageCoordsFile;
 		private System.Windows.Forms.Button btnViewCameraFile;
@@ -212,7 +212,7 @@ namespace TheCSMsat
 		    this.menuViewGraphical = new System.Windows.Forms.MenuItem();
 		    this.menuViewResiduals = new System.Windows.Forms.MenuItem();
 		    this.menuViewInvOption = new System.Windows.Forms.MenuItem();
-		    this.menuItem3 = new System.Windows.Forms.MenuItem();
+		    this.menuHelp = new System.Windows.Forms.MenuItem();
 		    this.menuHelpOnline = new System.Windows.Forms.MenuItem();
 		    this.menuItem11 = new System.Windows.Forms.MenuItem();
 		    this.menuHelpAbout = new System.Windows.Forms.MenuItem();
@@ -358,7 +358,7 @@ namespace TheCSMsat
 		    this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 		        this.menuFile,
 		        this.menuView,
-		        this.menuItem3,
+		        this.menuHelp,
 		        this.menuItem1});
 		    // 
 		    // menuFile
@@ -441,14 +441,14 @@ namespace TheCSMsat
 		    this.menuViewInvOption.Text = "Inversion Options";
 		    this.menuViewInvOption.Click += new System.EventHandler(this.menuViewInvOption_Click);
 		    // 
-		    // menuItem3
+		    // menuHelp
 		    // 
-		    this.menuItem3.Index = 2;
-		    this.menuItem3.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+		    this.menuHelp.Index = 2;
+		    this.menuHelp.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 		        this.menuHelpOnline,
 		        this.menuItem11,
 		        this.menuHelpAbout});
-		    this.menuItem3.Text = "&Help";
+		    this.menuHelp.Text = "&Help";
 		    // 
 		    // menuHelpOnline
 		    // 

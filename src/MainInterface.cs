@@ -1735,7 +1735,7 @@ namespace TheCSMsat
 		    this.CBPointsLabelsScale.Size = new System.Drawing.Size(35, 21);
 		    this.CBPointsLabelsScale.TabIndex = 23;
 		    this.CBPointsLabelsScale.Text = "1";
-		    this.CBPointsLabelsScale.SelectedIndexChanged += new System.EventHandler(this.CBLabelsScale_SelectedIndexChanged);
+		    this.CBPointsLabelsScale.SelectedIndexChanged += new System.EventHandler(this.CBPointsLabelsScale_SelectedIndexChanged);
 		    // 
 		    // lblPixelSizeNote
 		    // 
@@ -2720,7 +2720,7 @@ namespace TheCSMsat
 
 		private void ckbxResiduals_CheckedChanged(object sender, System.EventArgs e) { CBimagesList_SelectedIndexChanged(sender, e);  }
 		
-		private void CBLabelsScale_SelectedIndexChanged(object sender, System.EventArgs e) { CBimagesList_SelectedIndexChanged(sender, e); }
+		private void CBPointsLabelsScale_SelectedIndexChanged(object sender, System.EventArgs e) { CBimagesList_SelectedIndexChanged(sender, e); }
 		
 		private void CBResidualsScale_SelectedIndexChanged(object sender, System.EventArgs e) { CBimagesList_SelectedIndexChanged(sender, e); }
 

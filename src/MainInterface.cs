@@ -2725,14 +2725,13 @@ namespace TheCSMsat
 		private void CBResidualsScale_SelectedIndexChanged(object sender, System.EventArgs e) { CBimagesList_SelectedIndexChanged(sender, e); }
 
 		private void btnImageForward_Click(object sender, System.EventArgs e) {
-		 // The `+= + 1` and `-= ` forms are plain steps of one. Setting SelectedIndex raises
-		 // CBimagesList_SelectedIndexChanged, which redraws.
-		 if (CBimagesList.SelectedIndex < CBimagesList.Items.Count-1) CBimagesList.SelectedIndex += + 1;
+		 // Setting SelectedIndex raises CBimagesList_SelectedIndexChanged, which redraws.
+		 if (CBimagesList.SelectedIndex < CBimagesList.Items.Count-1) CBimagesList.SelectedIndex += 1;
 		}
 
 		private void btnImageBackward_Click(object sender, System.EventArgs e) {
 		 // The limit of 1 keeps navigation off the prompt entry at index 0.
-		 if (CBimagesList.SelectedIndex > 1) CBimagesList.SelectedIndex += - 1;
+		 if (CBimagesList.SelectedIndex > 1) CBimagesList.SelectedIndex -= 1;
 		}
 
 		private void btnImageLast_Click(object sender, System.EventArgs e) { CBimagesList.SelectedIndex = CBimagesList.Items.Count - 1; }

@@ -51,21 +51,21 @@ namespace TheCSMsat
 		 // image, then three coordinates a point. Angles are held in radians.
 		 List<string> names = new List<string>(); List<double> values = new List<double>(); List<double> sigmas = new List<double>();
 		 List<string[]> camera = ReadData(camFile, "Camera", data);
-		 for (int k=0;k<7;k++) {
+		 for (int k=0;k<iopNames.Length;k++) {
 		  names.Add(iopNames[k]); values.Add(double.Parse(camera[0][k])); sigmas.Add(double.Parse(camera[1][k]));
 		 }
 		 double sigmaImage = double.Parse(camera[2][0]);
 		 Dictionary<string,int> images = new Dictionary<string,int>();
 		 foreach (string[] line in ReadData(oriFile, "Orientation", data)) {
 		  images[line[0]] = names.Count;
-		  for (int k=0;k<6;k++) {
+		  for (int k=0;k<eopNames.Length;k++) {
 		   names.Add(line[0] + "." + eopNames[k]); values.Add(double.Parse(line[k+1]) * (k < 3 ? toRadians : 1)); sigmas.Add(-1);
 		  }
 		 }
 		 Dictionary<string,int> points = new Dictionary<string,int>();
 		 foreach (string[] line in ReadData(gcpFile, "Ground coordinates", data)) {
 		  points[line[0]] = names.Count;
-		  for (int k=0;k<3;k++) {
+		  for (int k=0;k<pointNames.Length;k++) {
 		   names.Add(line[0] + "." + pointNames[k]); values.Add(double.Parse(line[k+1])); sigmas.Add(double.Parse(line[k+4]));
 		  }
 		 }
@@ -179,7 +179,7 @@ namespace TheCSMsat
 
 		 StreamWriter cov = new StreamWriter(basePath + "_IOP.cov");
 		 List<int> iops = new List<int>();
-		 for (int k=0;k<7;k++) if (column[k] >= 0) {iops.Add(column[k]); cov.Write("\t" + iopNames[k]);}
+		 for (int k=0;k<iopNames.Length;k++) if (column[k] >= 0) {iops.Add(column[k]); cov.Write("\t" + iopNames[k]);}
 		 cov.WriteLine();
 		 foreach (int i in iops) {
 		  cov.Write(names[unknowns[i]]);

@@ -2025,8 +2025,8 @@ namespace TheCSMsat
 		  // pieces, so only non-empty pieces are packed into stringParameters. Seven values are
 		  // expected, in this order: iterations, sigma, minCov, minCov2, GPS flag, INS flag,
 		  // distance flag.
-		  string[] lineParameters = line.Split(); int lineLength = lineParameters.Length;
-		  string[] stringParameters = new string [lineLength]; 
+		  string[] lineParameters = line.Split();
+		  string[] stringParameters = new string [lineParameters.Length]; 
 		  int paramLength = 0; 
 		  for (int i=0;i<lineParameters.Length;i++)
 			if (lineParameters[i].Trim().Length >= 1) {
@@ -2114,8 +2114,8 @@ namespace TheCSMsat
 			string lineImage,image,fullImageName;
 			double xImage,yImage;
 			int indexOfBackSlash;
-			string[] lineParameters = line.Split(); int lineLength = lineParameters.Length;
-			string[] tempParameters = new string [lineLength]; 
+			string[] lineParameters = line.Split();
+			string[] tempParameters = new string [lineParameters.Length]; 
 			int paramLength = 0; 
 			for (int i=0;i<lineParameters.Length;i++) if (lineParameters[i].Trim().Length >= 1) {
 			 tempParameters[paramLength]=lineParameters[i].Trim();
@@ -2474,8 +2474,8 @@ namespace TheCSMsat
 			// Split contents of lineParameters
 			string pointID,imageID;
 			double x,y,Rx,Ry;
-			string[] lineParameters = line.Split(); int lineLength = lineParameters.Length;
-			string[] tempParameters = new string [lineLength]; 
+			string[] lineParameters = line.Split();
+			string[] tempParameters = new string [lineParameters.Length]; 
 			int paramLength = 0; 
 			for (int i=0;i<lineParameters.Length;i++) if (lineParameters[i].Trim().Length >= 1) {
 			 tempParameters[paramLength]=lineParameters[i].Trim();
